@@ -12,6 +12,7 @@ namespace SolviZa
         private System.Windows.Forms.Label labelVersion;
         private System.Windows.Forms.PictureBox pictureBoxSplashBrand;
         private System.Windows.Forms.Label labelSlogan;
+        private System.Windows.Forms.Label labelStatusText;
         private SmoothProgressBar smoothProgressBar1;
         private System.Windows.Forms.Timer timer;
         private System.Windows.Forms.Timer fadetimer;
