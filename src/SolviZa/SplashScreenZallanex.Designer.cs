@@ -140,6 +140,7 @@ namespace SolviZa
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.Text = "Splash";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SplashScreen_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SplashScreenZallanex_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxDesktopIcon)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxSplashBrand)).EndInit();

@@ -417,10 +417,11 @@ namespace SolviZa
             {
                 e.Cancel = true;
             }
-            // If user request is valid than only display fade out
-            else if (_fade > 0)
+            // A close asked before the fade-out starts it instead; the close at its end goes through
+            else if (opacityIncrement > 0)
             {
-                _fade = -_fade;
+                requestClosing = true;
+                StartFadeOut();
                 e.Cancel = true;
             }
         }

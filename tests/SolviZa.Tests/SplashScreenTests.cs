@@ -70,6 +70,18 @@ namespace SolviZa.Tests
             Assert.InRange(watch.ElapsedMilliseconds, 2000, 9000);
         }
 
+        [Fact]
+        public void ClosingTheSplashWindowFadesItOutAndThenCloses()
+        {
+            Form splash = Show(20000, Color.Green);
+
+            splash.Invoke(new MethodInvoker(splash.Close));
+
+            Assert.False(closed.WaitOne(0));
+            Assert.True(closed.WaitOne(5000));
+            Assert.Null(SplashScreenZallanex.FormRef);
+        }
+
         [Theory]
         [InlineData("Green", "White")]
         [InlineData("White", "Black")]
