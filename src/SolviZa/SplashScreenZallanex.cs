@@ -197,11 +197,10 @@ namespace SolviZa
                     {
                         _fade = -_fade;                        
                     }
+                    // The fade-out starts at once; FormClosed clears the references when it ends.
+                    requestClosing = true;
+                    _splashScreen.StartFadeOut();
                 }
-                // With these cleared, CloseForm returns at once and the static setters stop
-                // forwarding to a form.
-                _splashthread = null;
-                _splashScreen = null;            
         }
 
 
@@ -291,7 +290,11 @@ namespace SolviZa
         {
             if (_splashScreen != null)
             {
-                _splashScreen.pictureBoxSplashBrand.Image = image;
+                // The image is set on the splash thread, which owns the control.
+                if (_splashScreen.InvokeRequired)
+                    _splashScreen.BeginInvoke(new Action<Image>(SetImage), image);
+                else
+                    _splashScreen.pictureBoxSplashBrand.Image = image;
             }
         }
         /// <summary>

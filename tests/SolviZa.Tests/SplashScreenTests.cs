@@ -108,14 +108,14 @@ namespace SolviZa.Tests
         }
 
         [Fact]
-        public void ImageAndColoursApplyToTheSplashAndCloseAsyncSplashReleasesIt()
+        public void ImageAndColoursApplyToTheSplashAndCloseAsyncSplashFadesItOut()
         {
             SplashScreenZallanex.SetTitleForeColor(Color.Yellow);
             SplashScreenZallanex.SetTextForeColor(Color.Red);
             Form splash;
             try
             {
-                splash = Show(3000, Color.Green);
+                splash = Show(20000, Color.Green);
             }
             finally
             {
@@ -124,12 +124,23 @@ namespace SolviZa.Tests
             }
             Image brand = new Bitmap(10, 10);
 
-            SplashScreenZallanex.SetImage(brand);
+            bool check = Control.CheckForIllegalCrossThreadCalls;
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                SplashScreenZallanex.SetImage(brand);
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = check;
+            }
 
             Assert.Equal(Color.Yellow, Read(splash, "labelName", c => c.ForeColor));
             Assert.Equal(Color.Red, Read(splash, "labelStatusText", c => c.ForeColor));
             Assert.Same(brand, Read(splash, "pictureBoxSplashBrand", c => ((PictureBox)c).Image));
             SplashScreenZallanex.closeAsyncSplash();
+            Assert.Same(splash, SplashScreenZallanex.FormRef);
+            Assert.True(closed.WaitOne(3000));
             Assert.Null(SplashScreenZallanex.FormRef);
         }
     }
