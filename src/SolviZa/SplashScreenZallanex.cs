@@ -96,9 +96,9 @@ namespace SolviZa
               {
                   if (_splashScreen != null)
                   {
-                      // The bar colour contrasts with the background. Color equality also compares
-                      // the known-colour name, so only Color.White itself gives a black bar.
-                      if (_backgroundColor == Color.White)
+                      // The bar colour contrasts with the background: black on any white background,
+                      // whether given by name or by ARGB values.
+                      if (_backgroundColor.ToArgb() == Color.White.ToArgb())
                           _splashScreen.smoothProgressBar1.ProgressBarColor = Color.Black;
                       else
                           _splashScreen.smoothProgressBar1.ProgressBarColor = Color.White;
