@@ -28,7 +28,7 @@ namespace SolviZa
             this.tabControlAboutBox = new System.Windows.Forms.TabControl();
             this.tabPageGeneral = new System.Windows.Forms.TabPage();
             this.webBrowserCopyrightExt = new System.Windows.Forms.WebBrowser();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelCopyrightLine2 = new System.Windows.Forms.Label();
             this.linkLabelZallanexElectric = new System.Windows.Forms.LinkLabel();
             this.labelCopyrightPortions = new System.Windows.Forms.Label();
             this.pictureBoxGeneral = new System.Windows.Forms.PictureBox();
@@ -74,14 +74,14 @@ namespace SolviZa
             this.buttonSystemInfo = new System.Windows.Forms.Button();
             this.buttonOK = new System.Windows.Forms.Button();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.pictureBoxBrandLabel = new System.Windows.Forms.PictureBox();
             this.tabControlAboutBox.SuspendLayout();
             this.tabPageGeneral.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxGeneral)).BeginInit();
             this.tabPageLicense.SuspendLayout();
             this.tabPageLicenseAgreement.SuspendLayout();
             this.tabPageTechnicalInfo.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBrandLabel)).BeginInit();
             this.SuspendLayout();
             // 
             // tabControlAboutBox
@@ -105,7 +105,7 @@ namespace SolviZa
             resources.ApplyResources(this.tabPageGeneral, "tabPageGeneral");
             this.tabPageGeneral.BackgroundImage = null;
             this.tabPageGeneral.Controls.Add(this.webBrowserCopyrightExt);
-            this.tabPageGeneral.Controls.Add(this.label1);
+            this.tabPageGeneral.Controls.Add(this.labelCopyrightLine2);
             this.tabPageGeneral.Controls.Add(this.linkLabelZallanexElectric);
             this.tabPageGeneral.Controls.Add(this.labelCopyrightPortions);
             this.tabPageGeneral.Controls.Add(this.pictureBoxGeneral);
@@ -123,12 +123,12 @@ namespace SolviZa
             this.webBrowserCopyrightExt.MinimumSize = new System.Drawing.Size(20, 20);
             this.webBrowserCopyrightExt.Name = "webBrowserCopyrightExt";
             // 
-            // label1
+            // labelCopyrightLine2
             // 
-            this.label1.AccessibleDescription = null;
-            this.label1.AccessibleName = null;
-            resources.ApplyResources(this.label1, "label1");
-            this.label1.Name = "label1";
+            this.labelCopyrightLine2.AccessibleDescription = null;
+            this.labelCopyrightLine2.AccessibleName = null;
+            resources.ApplyResources(this.labelCopyrightLine2, "labelCopyrightLine2");
+            this.labelCopyrightLine2.Name = "labelCopyrightLine2";
             // 
             // linkLabelZallanexElectric
             // 
@@ -556,17 +556,17 @@ namespace SolviZa
             this.tableLayoutPanel1.Font = null;
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
             // 
-            // pictureBox1
+            // pictureBoxBrandLabel
             // 
-            this.pictureBox1.AccessibleDescription = null;
-            this.pictureBox1.AccessibleName = null;
-            resources.ApplyResources(this.pictureBox1, "pictureBox1");
-            this.pictureBox1.BackgroundImage = null;
-            this.pictureBox1.Font = null;
-            this.pictureBox1.Image = global::AboutBox.Properties.Resources.logoaboutbox;
-            this.pictureBox1.ImageLocation = null;
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.TabStop = false;
+            this.pictureBoxBrandLabel.AccessibleDescription = null;
+            this.pictureBoxBrandLabel.AccessibleName = null;
+            resources.ApplyResources(this.pictureBoxBrandLabel, "pictureBoxBrandLabel");
+            this.pictureBoxBrandLabel.BackgroundImage = null;
+            this.pictureBoxBrandLabel.Font = null;
+            this.pictureBoxBrandLabel.Image = global::AboutBox.Properties.Resources.logoaboutbox;
+            this.pictureBoxBrandLabel.ImageLocation = null;
+            this.pictureBoxBrandLabel.Name = "pictureBoxBrandLabel";
+            this.pictureBoxBrandLabel.TabStop = false;
             // 
             // AboutBox
             // 
@@ -576,7 +576,7 @@ namespace SolviZa
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackgroundImage = null;
             this.Controls.Add(this.tableLayoutPanel1);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.pictureBoxBrandLabel);
             this.Controls.Add(this.buttonOK);
             this.Controls.Add(this.tabControlAboutBox);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -598,7 +598,7 @@ namespace SolviZa
             this.tabPageLicenseAgreement.PerformLayout();
             this.tabPageTechnicalInfo.ResumeLayout(false);
             this.tabPageTechnicalInfo.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBrandLabel)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -649,10 +649,10 @@ namespace SolviZa
         private System.Windows.Forms.WebBrowser webBrowserLicenseAgreement;
         private System.Windows.Forms.WebBrowser webBrowserCountrySpecific;
         private System.Windows.Forms.PictureBox pictureBoxGeneral;
-        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pictureBoxBrandLabel;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.ComboBox comboBoxLicenseAgreement;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelCopyrightLine2;
         private System.Windows.Forms.Label labelTechnicalInfoVersion;
         private System.Windows.Forms.WebBrowser webBrowserCopyrightExt;
         public System.Windows.Forms.TabControl tabControlAboutBox;

@@ -129,8 +129,8 @@ namespace SolviZa
             if (SoftwareVersion != null) labelVersion.Text = SoftwareVersion;
             if (SoftwareImage != null) pictureBoxGeneral.Image = SoftwareImage;
             if (CopyrightValue != null) labelCopyright.Text = CopyrightValue;
-            if (CopyrightLine2Value != null) label1.Text = CopyrightLine2Value;
-            if (BrandLabelImage != null) pictureBox1.Image = BrandLabelImage;
+            if (CopyrightLine2Value != null) labelCopyrightLine2.Text = CopyrightLine2Value;
+            if (BrandLabelImage != null) pictureBoxBrandLabel.Image = BrandLabelImage;
 
             // Any failure to open or read the file hides both the "portions" label and its
             // browser, so no empty frame is shown.

@@ -79,9 +79,9 @@ namespace SolviZa.Tests
             Assert.Equal("Version 2.1", Find<Label>("labelVersion").Text);
             Assert.Same(product, Find<PictureBox>("pictureBoxGeneral").Image);
             Assert.Equal("Copyright 2026", Find<Label>("labelCopyright").Text);
-            Assert.Equal("All rights reserved", Find<Label>("label1").Text);
+            Assert.Equal("All rights reserved", Find<Label>("labelCopyrightLine2").Text);
             Assert.Equal("www.example.com", Find<LinkLabel>("linkLabelZallanexElectric").Text);
-            Assert.Same(brand, Find<PictureBox>("pictureBox1").Image);
+            Assert.Same(brand, Find<PictureBox>("pictureBoxBrandLabel").Image);
             Assert.True(Find<Label>("labelCopyrightPortions").Visible);
             Assert.True(Find<WebBrowser>("webBrowserCopyrightExt").Visible);
         }
