@@ -242,8 +242,7 @@ namespace SolviZa
                 CultureInfo ci = Thread.CurrentThread.CurrentCulture;
                 int TmpIndex = 0;
                 int GoodIndex = 0;
-                Dictionary<string, string>.KeyCollection keyColl = EulaGeneralData.Keys;
-                foreach (string s in keyColl)
+                foreach (string s in EulaGeneralData.Keys)
                 {
                     comboBoxLicenseAgreement.Items.Add(s);
                     // This is a case-sensitive substring test against the culture's native name,
@@ -265,9 +264,8 @@ namespace SolviZa
             else
             {
                 EulaSpecificFilePath = EulaSpecificData;
-                Dictionary<string, string>.KeyCollection keyColl = EulaSpecificData.Keys;
 
-                foreach (string s in keyColl)
+                foreach (string s in EulaSpecificData.Keys)
                 {
                     comboBoxCountrySpecific.Items.Add(s);
                 }
@@ -312,9 +310,8 @@ namespace SolviZa
             listViewTechnicalInfo.EndUpdate();
 
             listViewTechnicalInfo.BeginUpdate();
-            Process p = Process.GetCurrentProcess();
             // Gets associated module collection.
-            ProcessModuleCollection pModules = p.Modules;
+            ProcessModuleCollection pModules = Process.GetCurrentProcess().Modules;
 
             for (int i = 0; i < pModules.Count; i++)
             {
@@ -410,7 +407,7 @@ namespace SolviZa
                 // A missing key, no selection or an unreadable file is caught here and leaves the
                 // browser blank instead of failing. The file is decoded with the system's default
                 // ANSI code page.
-                string FileName = EulaSpecificFilePath[comboBoxCountrySpecific.SelectedItem.ToString()].ToString();
+                string FileName = EulaSpecificFilePath[comboBoxCountrySpecific.SelectedItem.ToString()];
                 StreamReader Eula = new StreamReader(File.OpenRead(FileName), System.Text.Encoding.Default);
                 webBrowserCountrySpecific.DocumentText = Eula.ReadToEnd();
                 Eula.Close();
@@ -424,7 +421,7 @@ namespace SolviZa
             {
                 // Same rule as the country-specific list. Any failure blanks the agreement
                 // browser, and the file is read with Encoding.Default.
-                string FileName = EulaGeneralFilePath[comboBoxLicenseAgreement.SelectedItem.ToString()].ToString();
+                string FileName = EulaGeneralFilePath[comboBoxLicenseAgreement.SelectedItem.ToString()];
                 StreamReader Eula = new StreamReader(File.OpenRead(FileName), System.Text.Encoding.Default);
                 webBrowserLicenseAgreement.DocumentText = Eula.ReadToEnd();
                 Eula.Close();

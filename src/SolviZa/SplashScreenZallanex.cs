@@ -88,9 +88,8 @@ namespace SolviZa
         {
               if (this.InvokeRequired)
               {
-                  SetProgressStatusDelegate MyDelegate = new SetProgressStatusDelegate(this.SetProgressStatus);
                   // BeginInvoke posts to the splash thread and returns without waiting.
-                  this.BeginInvoke(MyDelegate, new object[] { value });
+                  this.BeginInvoke(new SetProgressStatusDelegate(this.SetProgressStatus), new object[] { value });
               }
               else
               {
@@ -328,8 +327,7 @@ namespace SolviZa
         {
             if (this.InvokeRequired)
             {
-                SetStatusInfoDelegate MyDelegate = new SetStatusInfoDelegate(SetStatusInfo);
-                this.BeginInvoke(MyDelegate, new object[] { newStatusInfo });
+                this.BeginInvoke(new SetStatusInfoDelegate(SetStatusInfo), new object[] { newStatusInfo });
             }
             else
                 labelStatusText.Text = newStatusInfo;
