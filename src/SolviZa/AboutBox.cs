@@ -139,9 +139,9 @@ namespace SolviZa
                 labelCopyrightPortions.Visible = true;
                 try
                 {
-                    StreamReader Eula = new StreamReader(File.OpenRead(GeneralCopyrightExtFilename), System.Text.Encoding.Default);
-                    webBrowserCopyrightExt.DocumentText = Eula.ReadToEnd();
-                    Eula.Close();
+                    StreamReader CopyrightExt = new StreamReader(File.OpenRead(GeneralCopyrightExtFilename), System.Text.Encoding.Default);
+                    webBrowserCopyrightExt.DocumentText = CopyrightExt.ReadToEnd();
+                    CopyrightExt.Close();
                 }
                 catch
                 {
